@@ -18,6 +18,13 @@ public class LibraryTests
     }
 
     [Fact]
+    public void Extract_finds_an_end_marker_that_the_start_marker_contains()
+    {
+        Page.Extract("<a href=\"one\"><a href=\"two\">", "href=\"", "\"", 1);
+        Assert.Equal("one\r\ntwo\r\n", Page.m_strExtract_From_Page);
+    }
+
+    [Fact]
     public void SpewPointlessMessages_traces_the_time_until_stopped()
     {
         StringWriter output = new StringWriter();

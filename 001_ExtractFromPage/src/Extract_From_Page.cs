@@ -26,7 +26,8 @@ namespace Extract_From_Page
                     --count;
                 }
                 while (count > 0);
-                end = str.IndexOf(token2, start + 1);
+                // The end marker is searched after the whole start marker, which may contain it.
+                end = str.IndexOf(token2, start + token1.Length);
                 if (end == -1)
                     return;
                 start += token1.Length;
