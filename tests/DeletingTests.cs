@@ -50,14 +50,13 @@ public class DeletingTests
     }
 
     [Fact]
-    public void Delete_checked_runs_removes_the_links_of_those_runs()
+    public void Delete_checked_runs_removes_the_links_of_those_runs_of_their_campaign_only()
     {
         Deleting form = Open_In("rbRuns");
         Call(form, "btnShow_Click", null, EventArgs.Empty);
-        DataGridView runs = Field<DataGridView>(form, "dataLinks_Per_Ectraction");
-        runs.Rows[1].Cells[3].Value = false;
-        runs.Rows[2].Cells[3].Value = false;
+        // B's run, left checked off, has the same date and time as A's second run.
+        Field<DataGridView>(form, "dataLinks_Per_Ectraction").Rows[2].Cells[3].Value = false;
         Call(form, "Delete_Selected_Runs");
-        Assert.Equal("a3 b1", Column("SELECT Link FROM Extracted_Links ORDER BY Link"));
+        Assert.Equal("b1", Column("SELECT Link FROM Extracted_Links ORDER BY Link"));
     }
 }

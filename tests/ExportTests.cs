@@ -14,7 +14,8 @@ public class ExportTests
 
     /// <summary>
     /// The Export form in the mode given with "Open created file" unticked, with campaign A
-    /// unchecked in campaign mode and only A's first run checked in runs mode.
+    /// unchecked in campaign mode and A's two runs checked in runs mode. B's unchecked run has the
+    /// same date and time as A's second run.
     /// </summary>
     private static Export Open_In(string mode)
     {
@@ -33,9 +34,7 @@ public class ExportTests
         if (mode == "rbRuns")
         {
             Call(form, "btnShow_Click", null, EventArgs.Empty);
-            DataGridView runs = Field<DataGridView>(form, "dataLinks_Per_Ectraction");
-            runs.Rows[1].Cells[3].Value = false;
-            runs.Rows[2].Cells[3].Value = false;
+            Field<DataGridView>(form, "dataLinks_Per_Ectraction").Rows[2].Cells[3].Value = false;
         }
         return form;
     }
@@ -45,13 +44,13 @@ public class ExportTests
     {
         Export form = Open_In("rbRuns");
         Assert.Equal("A|3|True B|1|True", Rows(form, "dataActive_Campagins"));
-        Assert.Equal($"A|{Run1}|2|True A|{Run2}|1|False B|{Run2}|1|False", Rows(form, "dataLinks_Per_Ectraction"));
+        Assert.Equal($"A|{Run1}|2|True A|{Run2}|1|True B|{Run2}|1|False", Rows(form, "dataLinks_Per_Ectraction"));
     }
 
     [Theory]
     [InlineData("rbAll", "Extract_All_Txt", "a1 a2 a3 b1")]
     [InlineData("rbCampaign", "Extract_Selected_Campaign", "b1")]
-    [InlineData("rbRuns", "Extract_Selected_Runs", "a1 a2")]
+    [InlineData("rbRuns", "Extract_Selected_Runs", "a1 a2 a3")]
     public void Txt_export_writes_the_links_one_per_line(string mode, string export, string links)
     {
         Export form = Open_In(mode);
@@ -62,7 +61,7 @@ public class ExportTests
     [Theory]
     [InlineData("rbAll", "Extract_All_OO", "a1 a2 a3 b1")]
     [InlineData("rbCampaign", "Extract_Selected_Campaign_OO", "b1")]
-    [InlineData("rbRuns", "Extract_Selected_Runs_OO", "a1 a2")]
+    [InlineData("rbRuns", "Extract_Selected_Runs_OO", "a1 a2 a3")]
     public void Ods_export_writes_a_sheet_with_the_header_and_the_links(string mode, string export, string links)
     {
         Export form = Open_In(mode);

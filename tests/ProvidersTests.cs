@@ -39,6 +39,20 @@ public class ProvidersTests
     }
 
     [Fact]
+    public void A_provider_with_no_server_or_port_is_listed_and_loads_for_Change()
+    {
+        Create();
+        Execute("INSERT INTO Email_Providers (ProviderID, Provider_Name) VALUES ('G', 'Mail')");
+        Assert.Equal("1|G|Mail||0", Listed());
+
+        Email_Providers_Change change = new Email_Providers_Change();
+        change.m_strProvider_ID = "G";
+        Call(change, "Email_Providers_Change_Load", null, EventArgs.Empty);
+        Assert.Equal("Mail", Field<TextBox>(change, "txtProvider_Name").Text);
+        Assert.Equal("", Field<TextBox>(change, "txtPOP_Port").Text);
+    }
+
+    [Fact]
     public void Change_loads_the_clicked_provider_and_saves_the_edits_and_Remove_deletes_it()
     {
         Create();

@@ -36,6 +36,11 @@ namespace System.Data.OleDb
             return m_Reader.GetString(ordinal);
         }
 
+        public Object GetValue(Int32 ordinal)
+        {
+            return m_Reader.GetValue(ordinal);
+        }
+
         public DateTime GetDateTime(Int32 ordinal)
         {
             return m_Reader.GetDateTime(ordinal);

@@ -192,18 +192,20 @@ namespace Email_Link_Extractor_Program
         }
         /// <summary>
         /// Deletes links whose Date_Time, converted with STR, equals the date/time text of each
-        /// checked run. Each run gets its own connection.
+        /// checked run and whose Campaign is that run's campaign. Each run gets its own connection.
         /// </summary>
         private void Delete_Selected_Runs() 
         {
             ArrayList arrSelectedCList = new ArrayList();
+            ArrayList arrSelectedCampaigns = new ArrayList();
             Int32 no_rows = dataLinks_Per_Ectraction.Rows.Count;
             for (Int32 i = 0; i <= no_rows - 1; i++)
             {
-                // Cells[3] is the check box and Cells[1] the date/time text.
+                // Cells[3] is the check box, Cells[1] the date/time text and Cells[0] the campaign.
                 if ((bool)dataLinks_Per_Ectraction.Rows[i].Cells[3].Value == true)
                 {
                     arrSelectedCList.Add(dataLinks_Per_Ectraction.Rows[i].Cells[1].Value.ToString());
+                    arrSelectedCampaigns.Add(dataLinks_Per_Ectraction.Rows[i].Cells[0].Value.ToString());
                 }
             }
             for (Int32 i = 0; i <= arrSelectedCList.Count - 1; i++)
@@ -215,11 +217,12 @@ namespace Email_Link_Extractor_Program
                 {
 
                     String strSQL = " DELETE FROM Extracted_Links " +
-                             " WHERE STR(Date_Time) = ? ";
+                             " WHERE STR(Date_Time) = ? AND Campaign = ? ";
 
                     OleDbCommand selectCommand =
                                 new OleDbCommand(strSQL, cnn);
                     selectCommand.Parameters.AddWithValue("@Date_Time", arrSelectedCList[i]);
+                    selectCommand.Parameters.AddWithValue("@Campaign", arrSelectedCampaigns[i]);
                     cnn.Open();
                     selectCommand.ExecuteNonQuery();
 

@@ -53,9 +53,10 @@ namespace Email_Link_Extractor_Program
                     String[] row_String;
                     
                     Int32 POP_Port;
-                    if (custReader.GetInt32(4).ToString().Trim().Length > 0)
+                    // An empty port reads as DBNull, whose text is empty.
+                    if (custReader.GetValue(4).ToString().Trim().Length > 0)
                     {
-                        POP_Port = Convert.ToInt32(custReader.GetInt32(4).ToString().Trim() );
+                        POP_Port = Convert.ToInt32(custReader.GetValue(4).ToString().Trim() );
                     }
                     else
                     {
@@ -65,9 +66,9 @@ namespace Email_Link_Extractor_Program
 
                     row_String = new String[]{
                         custReader.GetInt32(0).ToString().Trim()
-                        ,custReader.GetString(1).ToString().Trim()
-                        ,custReader.GetString(2).ToString().Trim()
-                        ,custReader.GetString(3).ToString().Trim()
+                        ,custReader.GetValue(1).ToString().Trim()
+                        ,custReader.GetValue(2).ToString().Trim()
+                        ,custReader.GetValue(3).ToString().Trim()
                         ,POP_Port.ToString().Trim()};
 
                     dataGridView_Providers.Rows.Add(row_String);

@@ -32,10 +32,10 @@ namespace Email_Link_Extractor_Program
                 OleDbDataReader custReader = selectCommand.ExecuteReader();
                 if (custReader.Read())
                 {
-                    txtProviderID.Text = custReader.GetString(0).Trim();
-                    txtProvider_Name.Text = custReader.GetString(1).Trim();
-                    txtPOP_Server.Text = custReader.GetString(2).Trim();
-                    txtPOP_Port.Text = custReader.GetInt32(3).ToString();
+                    txtProviderID.Text = custReader.GetValue(0).ToString().Trim();
+                    txtProvider_Name.Text = custReader.GetValue(1).ToString().Trim();
+                    txtPOP_Server.Text = custReader.GetValue(2).ToString().Trim();
+                    txtPOP_Port.Text = custReader.GetValue(3).ToString();
                 }
                 custReader.Close();
             }

@@ -163,6 +163,11 @@ namespace Email_Link_Extractor_Program
         {
             //export to Txt File
             //==============================================
+            if (this.textTXT.Text.Trim().Length == 0)
+            {
+                MessageBox.Show("Choose the .txt file to export to");
+                return;
+            }
             if (rbAll.Checked == true)
             {
                 this.Extract_All_Txt();
@@ -190,15 +195,17 @@ namespace Email_Link_Extractor_Program
             //==============================================
             //running selected campaigns and selected runs
             ArrayList SelectedCList = new ArrayList();
+            ArrayList SelectedCampaigns = new ArrayList();
             int rowcount = dataLinks_Per_Ectraction.Rows.Count;
             for (int c = 0; c < rowcount; c++)
             {
                 bool _textResult = (bool)(dataLinks_Per_Ectraction.Rows[c].Cells[3].Value);
                 if (_textResult == true)
                 {
-                    // Cells[1] is the Date Time text from Extracted_Links_Statistic. That text,
-                    // not a key, identifies the run in the query below.
+                    // Cells[1] is the Date Time text from Extracted_Links_Statistic. That text and
+                    // the campaign in Cells[0], not a key, identify the run in the query below.
                     SelectedCList.Add(dataLinks_Per_Ectraction.Rows[c].Cells[1].Value.ToString());
+                    SelectedCampaigns.Add(dataLinks_Per_Ectraction.Rows[c].Cells[0].Value.ToString());
                 }
             }
 
@@ -219,9 +226,10 @@ namespace Email_Link_Extractor_Program
                    // exactly the text shown in the Date Time cell, which .NET formatted with the
                    // current culture. If the two formats differ, the run exports no links and no
                    // error is shown.
-                   string strSQL = " SELECT Link FROM Extracted_Links WHERE STR(Date_Time)=?";
+                   string strSQL = " SELECT Link FROM Extracted_Links WHERE STR(Date_Time)=? AND Campaign=?";
                     OleDbCommand myCommand = new OleDbCommand(strSQL, myConn);
                     myCommand.Parameters.AddWithValue("@Date_Time", SelectedCList[i]);
+                    myCommand.Parameters.AddWithValue("@Campaign", SelectedCampaigns[i]);
                     myConn.Open();
                     OleDbDataReader myReader = myCommand.ExecuteReader();
                     while (myReader.Read())
@@ -231,9 +239,9 @@ namespace Email_Link_Extractor_Program
 
                     sw1.Flush();
                     sw1.Close();
-                    // This sits inside the loop, so with the box ticked the file is launched once
-                    // for each selected item, each time after that item's links are written.
-                    if (checkBox7.Checked == true)
+                    // With the box ticked the file is launched once, after the last selected item's
+                    // links are written.
+                    if (checkBox7.Checked == true && i == SelectedCList.Count - 1)
                     {
                         Process.Start(textTXT.Text);
                     }
@@ -246,6 +254,7 @@ namespace Email_Link_Extractor_Program
                 }
                 finally
                 {
+                    sw1.Close();
                     myConn.Close();
                 }
             }
@@ -290,7 +299,7 @@ namespace Email_Link_Extractor_Program
 
                     sw1.Flush();
                     sw1.Close();
-                    if (checkBox7.Checked == true)
+                    if (checkBox7.Checked == true && i == SelectedCList.Count - 1)
                     {
                         Process.Start(textTXT.Text);
                     }
@@ -303,6 +312,7 @@ namespace Email_Link_Extractor_Program
                 }
                 finally
                 {
+                    sw1.Close();
                     myConn.Close();
                 }
             }
@@ -315,8 +325,7 @@ namespace Email_Link_Extractor_Program
             OleDbConnection myConn = new OleDbConnection(GetDBConnection);
             //pravam filea
             FileInfo file1 = new FileInfo(this.textTXT.Text);
-            // CreateText overwrites an existing file. An empty path makes the FileInfo constructor
-            // throw, and only OleDbException is caught below.
+            // CreateText overwrites an existing file. button3_Click has already refused an empty path.
             StreamWriter sw1 = file1.CreateText();
 
 
@@ -346,6 +355,7 @@ namespace Email_Link_Extractor_Program
             }
             finally
             {
+                sw1.Close();
                 myConn.Close();
             }
 
@@ -440,6 +450,7 @@ namespace Email_Link_Extractor_Program
 
 
             ArrayList SelectedCList = new ArrayList();
+            ArrayList SelectedCampaigns = new ArrayList();
             int rowcount = dataLinks_Per_Ectraction.Rows.Count;
             for (int c = 0; c < rowcount; c++)
             {
@@ -447,6 +458,7 @@ namespace Email_Link_Extractor_Program
                 if (_textResult == true)
                 {
                     SelectedCList.Add(dataLinks_Per_Ectraction.Rows[c].Cells[1].Value.ToString());
+                    SelectedCampaigns.Add(dataLinks_Per_Ectraction.Rows[c].Cells[0].Value.ToString());
                 }
             }
 
@@ -463,9 +475,10 @@ namespace Email_Link_Extractor_Program
                     string strSQL = "SELECT Email_Accounts.Account_Name, Extracted_Links.Date_Time, Extracted_Links.Link, Extracted_Links.Campaign " + 
                                                   " FROM (Email_Accounts INNER JOIN Campaigns ON Email_Accounts.AccountID=Campaigns.EmailID) INNER JOIN Extracted_Links " +
                                                   " ON Campaigns.Campaign_Name=Extracted_Links.Campaign WHERE " +
-                                                  " STR(Date_Time)=?";
+                                                  " STR(Date_Time)=? AND Campaign=?";
                     OleDbCommand myCommand = new OleDbCommand(strSQL, myConn);
                     myCommand.Parameters.AddWithValue("@Date_Time", SelectedCList[i]);
+                    myCommand.Parameters.AddWithValue("@Campaign", SelectedCampaigns[i]);
                     myConn.Open();
                     OleDbDataReader myReader = myCommand.ExecuteReader();
                     while (myReader.Read())
