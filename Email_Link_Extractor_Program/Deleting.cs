@@ -121,7 +121,7 @@ namespace Email_Link_Extractor_Program
                     {
                         dataLinks_Per_Ectraction.Rows.Add
                         (
-                         custReader.GetString(0).ToString().Trim(),
+                         custReader.GetString(0).Trim(),
                          custReader.GetDateTime(1).ToString().Trim(),
                          custReader.GetInt32(2).ToString(),
                          true

@@ -113,10 +113,9 @@ namespace Email_Link_Extractor_Program
 
             // A header click gives RowIndex -1. The indexer then throws, the catch swallows it,
             // and the buttons keep their state.
-            Int32 iRow = Int32.Parse(e.RowIndex.ToString());
             try
             {
-                IDString = dataGridView_Providers[1, iRow].Value.ToString();
+                IDString = dataGridView_Providers[1, e.RowIndex].Value.ToString();
                 btnChange.Enabled = true;
                 btnRemove.Enabled = true;
             }

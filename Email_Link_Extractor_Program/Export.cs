@@ -77,8 +77,7 @@ namespace Email_Link_Extractor_Program
             }
             catch (OleDbException exc)
             {
-                string strErrorMessage = exc.ToString();
-                MessageBox.Show(strErrorMessage);
+                MessageBox.Show(exc.ToString());
             }
             finally
             {
@@ -121,15 +120,14 @@ namespace Email_Link_Extractor_Program
                     {
                         // Row layout is campaign, run date text, link count, ticked. The date text
                         // is later used as the run key.
-                        this.dataLinks_Per_Ectraction.Rows.Add(myReader.GetString(0).ToString().Trim(), myReader.GetDateTime(1).ToString().Trim(), myReader.GetInt32(2).ToString(), true);
+                        this.dataLinks_Per_Ectraction.Rows.Add(myReader.GetString(0).Trim(), myReader.GetDateTime(1).ToString().Trim(), myReader.GetInt32(2).ToString(), true);
                     }
                     myReader.Close();
                 }
 
                 catch (OleDbException exc)
                 {
-                    string strErrorMessage = exc.ToString();
-                    MessageBox.Show(strErrorMessage);
+                    MessageBox.Show(exc.ToString());
                 }
                 finally
                 {
@@ -146,8 +144,7 @@ namespace Email_Link_Extractor_Program
             {
                 // Every row comes from code with a bool in the Select cell, and users cannot add
                 // rows, so this cast holds.
-                bool _textResult = (bool)(dataActive_Campagins.Rows[c].Cells[2].Value);
-                if (_textResult == true)
+                if ((bool)dataActive_Campagins.Rows[c].Cells[2].Value == true)
                 {
                     
                     SelectedCList.Add(dataActive_Campagins.Rows[c].Cells[0].Value.ToString());
@@ -199,8 +196,7 @@ namespace Email_Link_Extractor_Program
             int rowcount = dataLinks_Per_Ectraction.Rows.Count;
             for (int c = 0; c < rowcount; c++)
             {
-                bool _textResult = (bool)(dataLinks_Per_Ectraction.Rows[c].Cells[3].Value);
-                if (_textResult == true)
+                if ((bool)dataLinks_Per_Ectraction.Rows[c].Cells[3].Value == true)
                 {
                     // Cells[1] is the Date Time text from Extracted_Links_Statistic. That text and
                     // the campaign in Cells[0], not a key, identify the run in the query below.
@@ -249,8 +245,7 @@ namespace Email_Link_Extractor_Program
 
                 catch (OleDbException exc)
                 {
-                    string strErrorMessage = exc.ToString();
-                    MessageBox.Show(strErrorMessage);
+                    MessageBox.Show(exc.ToString());
                 }
                 finally
                 {
@@ -267,8 +262,7 @@ namespace Email_Link_Extractor_Program
             int rowcount = dataActive_Campagins.Rows.Count;
             for (int c = 0; c < rowcount; c++)
             {
-                bool _textResult = (bool)(dataActive_Campagins.Rows[c].Cells[2].Value);
-                if (_textResult == true)
+                if ((bool)dataActive_Campagins.Rows[c].Cells[2].Value == true)
                 {
                     SelectedCList.Add(dataActive_Campagins.Rows[c].Cells[0].Value.ToString());
                 }
@@ -307,8 +301,7 @@ namespace Email_Link_Extractor_Program
 
                 catch (OleDbException exc)
                 {
-                    string strErrorMessage = exc.ToString();
-                    MessageBox.Show(strErrorMessage);
+                    MessageBox.Show(exc.ToString());
                 }
                 finally
                 {
@@ -350,8 +343,7 @@ namespace Email_Link_Extractor_Program
 
             catch (OleDbException exc)
             {
-                string strErrorMessage = exc.ToString();
-                MessageBox.Show(strErrorMessage);
+                MessageBox.Show(exc.ToString());
             }
             finally
             {
@@ -454,8 +446,7 @@ namespace Email_Link_Extractor_Program
             int rowcount = dataLinks_Per_Ectraction.Rows.Count;
             for (int c = 0; c < rowcount; c++)
             {
-                bool _textResult = (bool)(dataLinks_Per_Ectraction.Rows[c].Cells[3].Value);
-                if (_textResult == true)
+                if ((bool)dataLinks_Per_Ectraction.Rows[c].Cells[3].Value == true)
                 {
                     SelectedCList.Add(dataLinks_Per_Ectraction.Rows[c].Cells[1].Value.ToString());
                     SelectedCampaigns.Add(dataLinks_Per_Ectraction.Rows[c].Cells[0].Value.ToString());
@@ -484,15 +475,14 @@ namespace Email_Link_Extractor_Program
                     while (myReader.Read())
                     {
                         // The date is written as text in the current culture's format.
-                        Sheet_data_1.Rows.Add(myReader.GetString(2).ToString(), myReader.GetString(3).ToString(),
-                                              myReader.GetDateTime(1).ToString(), myReader.GetString(0).ToString());
+                        Sheet_data_1.Rows.Add(myReader.GetString(2), myReader.GetString(3),
+                                              myReader.GetDateTime(1).ToString(), myReader.GetString(0));
                     }
                 }
 
                 catch (OleDbException exc)
                 {
-                    string strErrorMessage = exc.ToString();
-                    MessageBox.Show(strErrorMessage);
+                    MessageBox.Show(exc.ToString());
                 }
                 finally
                 {
@@ -540,8 +530,7 @@ namespace Email_Link_Extractor_Program
             int rowcount = dataActive_Campagins.Rows.Count;
             for (int c = 0; c < rowcount; c++)
             {
-                bool _textResult = (bool)(dataActive_Campagins.Rows[c].Cells[2].Value);
-                if (_textResult == true)
+                if ((bool)dataActive_Campagins.Rows[c].Cells[2].Value == true)
                 {
                     SelectedCList.Add(dataActive_Campagins.Rows[c].Cells[0].Value.ToString());
                 }
@@ -564,15 +553,14 @@ namespace Email_Link_Extractor_Program
                     OleDbDataReader myReader = myCommand.ExecuteReader();
                     while (myReader.Read())
                     {
-                        Sheet_data_1.Rows.Add(myReader.GetString(2).ToString(), myReader.GetString(3).ToString(),
-                                              myReader.GetDateTime(1).ToString(), myReader.GetString(0).ToString());
+                        Sheet_data_1.Rows.Add(myReader.GetString(2), myReader.GetString(3),
+                                              myReader.GetDateTime(1).ToString(), myReader.GetString(0));
                     }
                 }
 
                 catch (OleDbException exc)
                 {
-                    string strErrorMessage = exc.ToString();
-                    MessageBox.Show(strErrorMessage);
+                    MessageBox.Show(exc.ToString());
                 }
                 finally
                 {
@@ -648,15 +636,14 @@ namespace Email_Link_Extractor_Program
                 OleDbDataReader myReader = myCommand.ExecuteReader();
                 while (myReader.Read())
                 {
-                    Sheet_data_1.Rows.Add(myReader.GetString(2).ToString(), myReader.GetString(3).ToString(),
-                                          myReader.GetDateTime(1).ToString(), myReader.GetString(0).ToString());
+                    Sheet_data_1.Rows.Add(myReader.GetString(2), myReader.GetString(3),
+                                          myReader.GetDateTime(1).ToString(), myReader.GetString(0));
                 }
             }
 
             catch (OleDbException exc)
             {
-                string strErrorMessage = exc.ToString();
-                MessageBox.Show(strErrorMessage);
+                MessageBox.Show(exc.ToString());
             }
             finally
             {
